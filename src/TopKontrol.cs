@@ -19,11 +19,11 @@ public class TopKontrol : MonoBehaviour
 
     private void FixedUpdate()
     {
-        float ServoAl = Input.GetAxis("Horizontal");
-        float MotorAl = Input.GetAxis("Vertical");
+        float yatay = Input.GetAxis("Horizontal");
+        float dikey = Input.GetAxis("Vertical");
         
 
-        fizik.AddForce(ServoAl*hiz,0,MotorAl*hiz);
+        fizik.AddForce(yatay*hiz,0,dikey*hiz);
     }
 
     private void OnTriggerEnter(Collider other)
